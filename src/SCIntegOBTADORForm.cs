@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using SpaceClaim.Api.V8;
 using SpaceClaim.Api.V8.Modeler;
@@ -99,9 +101,65 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         return retValue;
     }
 
+    /// <summary>
+    /// Writes one line for the active window's part and one for each component's content, with the
+    /// export's indices, each giving the part's name and its rotation and translation in the top part.
+    /// </summary>
+    public bool DoWriteMetadata(string filePath)
+    {
+        Part part = Window.ActiveWindow.Scene as Part;
+        if (null == part)
+        {
+            return false;
+        }
+        List<string> lines = new List<string>();
+        int index = 0;
+        WritePartMetadata(part, Matrix.Identity, ref index, lines);
+        File.WriteAllLines(filePath, lines);
+        bool retValue = true;
+        return retValue;
+    }
+
+    private void WritePartMetadata(IPart ipart, Matrix placement, ref int index, List<string> lines)
+    {
+        if (null == ipart)
+        {
+            return;
+        }
+        string line = index.ToString() + " " + ipart.Name;
+        foreach (double number in placement.Rotation)
+        {
+            line = line + " " + number.ToString("G15", CultureInfo.InvariantCulture);
+        }
+        foreach (double number in placement.Translation)
+        {
+            line = line + " " + number.ToString("G15", CultureInfo.InvariantCulture);
+        }
+        lines.Add(line);
+        foreach (IComponent component in ipart.Components)
+        {
+            index = index + 1;
+            WritePartMetadata(component.Content, placement * component.Placement, ref index, lines);
+        }
+    }
+
     public double GetLengthConversion()
     {
         double retValue = Window.ActiveWindow.LengthConversion;
+        return retValue;
+    }
+
+    /// <summary>
+    /// Starts a session in this domain when none runs here; true when this call started it.
+    /// </summary>
+    public bool StartSession()
+    {
+        bool retValue = false;
+        if (!AreAnySessionsRunning())
+        {
+            Global.SCSession = Session.Start();
+            retValue = true;
+        }
         return retValue;
     }
 
@@ -149,6 +207,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         // The helper is created inside the new domain and only a proxy comes back, so every helper
         // call runs in that domain.
         Global.SCHelper = (CSpaceClaimHelper)Global.SCDomain.CreateInstanceAndUnwrap(appName, typeof(CSpaceClaimHelper).FullName);
+        Global.ShutdownSC = Global.SCHelper.StartSession();
         return Global.SCHelper;
     }
 
