@@ -21,28 +21,39 @@ public class DocumentTests
         return files;
     }
 
-    private static CSpaceClaimHelper Open(string design)
+    private static CSpaceClaimHelper Open(string text, out string folder)
     {
+        string design = Design.Write(text);
+        folder = Path.GetDirectoryName(design);
         CSpaceClaimHelper helper = CSpaceClaimHelper.Instance();
         Assert.True(helper.OpenDocument(design));
         return helper;
     }
 
+    private static void MarkAsKept(LinkedList<KeyValuePair<string, string>> files)
+    {
+        foreach (KeyValuePair<string, string> file in files)
+        {
+            File.WriteAllText(file.Value, "kept");
+        }
+    }
+
     [Fact]
     public void OpenMakesTheDesignActiveAndFailsOnAMissingFile()
     {
-        string design = Design.Write("part Solo\n");
-        CSpaceClaimHelper helper = Open(design);
+        string folder;
+        CSpaceClaimHelper helper = Open("part Solo\n", out folder);
         SortedDictionary<string, string> states = new SortedDictionary<string, string>();
 
-        Assert.Equal(new[] { "Solo" }, Export(helper, Path.GetDirectoryName(design), "mm", ref states).Select(file => file.Key));
-        Assert.Throws<FileNotFoundException>(() => helper.OpenDocument(design + ".missing"));
+        Assert.Equal(new[] { "Solo" }, Export(helper, folder, "mm", ref states).Select(file => file.Key));
+        Assert.Throws<FileNotFoundException>(() => helper.OpenDocument(Path.Combine(folder, "missing.txt")));
     }
 
     [Fact]
     public void LengthConversionIsTheOpenedDesignsFactor()
     {
-        CSpaceClaimHelper helper = Open(Design.Write(Frame));
+        string folder;
+        CSpaceClaimHelper helper = Open(Frame, out folder);
 
         Assert.Equal(1000.0, helper.GetLengthConversion());
     }
@@ -50,9 +61,8 @@ public class DocumentTests
     [Fact]
     public void ExportWritesEachPartOfTheTreeToItsOwnFile()
     {
-        string design = Design.Write(Frame);
-        string folder = Path.GetDirectoryName(design);
-        CSpaceClaimHelper helper = Open(design);
+        string folder;
+        CSpaceClaimHelper helper = Open(Frame, out folder);
         SortedDictionary<string, string> states = new SortedDictionary<string, string>();
 
         LinkedList<KeyValuePair<string, string>> files = Export(helper, folder, "mm", ref states);
@@ -67,18 +77,13 @@ public class DocumentTests
     [Fact]
     public void ExportWritesAgainOnlyAPartWhoseFileIsGone()
     {
-        string design = Design.Write(Frame);
-        string folder = Path.GetDirectoryName(design);
-        CSpaceClaimHelper helper = Open(design);
+        string folder;
+        CSpaceClaimHelper helper = Open(Frame, out folder);
         SortedDictionary<string, string> states = new SortedDictionary<string, string>();
-        LinkedList<KeyValuePair<string, string>> files = Export(helper, folder, "mm", ref states);
-        foreach (KeyValuePair<string, string> file in files)
-        {
-            File.WriteAllText(file.Value, "kept");
-        }
+        MarkAsKept(Export(helper, folder, "mm", ref states));
         File.Delete(Path.Combine(folder, "part2.txt"));
 
-        files = Export(helper, folder, "mm", ref states);
+        LinkedList<KeyValuePair<string, string>> files = Export(helper, folder, "mm", ref states);
 
         Assert.Equal(3, files.Count);
         Assert.Equal("kept", File.ReadAllText(Path.Combine(folder, "part0.txt")));
@@ -89,25 +94,21 @@ public class DocumentTests
     [Fact]
     public void AFailedPartIsNeitherListedNorRecorded()
     {
-        string design = Design.Write(Frame);
-        CSpaceClaimHelper helper = Open(design);
+        string folder;
+        CSpaceClaimHelper helper = Open(Frame, out folder);
         SortedDictionary<string, string> states = new SortedDictionary<string, string>();
 
-        Assert.Empty(Export(helper, Path.Combine(Path.GetDirectoryName(design), "missing"), "mm", ref states));
+        Assert.Empty(Export(helper, Path.Combine(folder, "missing"), "mm", ref states));
         Assert.Empty(states);
     }
 
     [Fact]
     public void SetParamsChangesOnlyTheMatchingParametersPart()
     {
-        string design = Design.Write(Frame);
-        string folder = Path.GetDirectoryName(design);
-        CSpaceClaimHelper helper = Open(design);
+        string folder;
+        CSpaceClaimHelper helper = Open(Frame, out folder);
         SortedDictionary<string, string> states = new SortedDictionary<string, string>();
-        foreach (KeyValuePair<string, string> file in Export(helper, folder, "cm", ref states))
-        {
-            File.WriteAllText(file.Value, "kept");
-        }
+        MarkAsKept(Export(helper, folder, "cm", ref states));
         LinkedList<CSCParam> parameters = new LinkedList<CSCParam>();
         parameters.AddLast(new CSCParam("Length", 0.3, DimensionType.Linear));
         parameters.AddLast(new CSCParam("Unknown", 1.0, DimensionType.Linear));
@@ -124,11 +125,12 @@ public class DocumentTests
     [Fact]
     public void MetadataGivesEachPartsComposedPlacement()
     {
-        string design = Design.Write(
+        string folder;
+        CSpaceClaimHelper helper = Open(
             "part Frame\ncomponent Arm 0 -1 0 1 0 0 0 0 1 1 0 0\n" +
-            "part Arm\ncomponent Pin 1 0 0 0 1 0 0 0 1 0 2 0\npart Pin\n");
-        string metadata = Path.Combine(Path.GetDirectoryName(design), "metadata.txt");
-        CWriteMetadata command = new CWriteMetadata(metadata, Open(design));
+            "part Arm\ncomponent Pin 1 0 0 0 1 0 0 0 1 0 2 0\npart Pin\n", out folder);
+        string metadata = Path.Combine(folder, "metadata.txt");
+        CWriteMetadata command = new CWriteMetadata(metadata, helper);
         Assert.False(command.GetRetVal());
 
         command.Execute();
