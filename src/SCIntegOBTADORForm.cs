@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SpaceClaim.Api.V8;
 using SpaceClaim.Api.V8.Modeler;
@@ -127,11 +128,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
             return;
         }
         string line = index.ToString() + " " + ipart.Name;
-        foreach (double number in placement.Rotation)
-        {
-            line = line + " " + number.ToString("G15", CultureInfo.InvariantCulture);
-        }
-        foreach (double number in placement.Translation)
+        foreach (double number in placement.Rotation.Concat(placement.Translation))
         {
             line = line + " " + number.ToString("G15", CultureInfo.InvariantCulture);
         }
