@@ -72,7 +72,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
     }
 
     /// <summary>
-    /// Returns false when the active window's scene is not a Part; otherwise true, whatever the
+    /// Returns false when no window is active or its scene is not a Part; otherwise true, whatever the
     /// export task reported.
     /// </summary>
     public bool ExportDocument(string exportPath, string units, SortedDictionary<string, string> options, ref LinkedList<KeyValuePair<string, string>> exportedFiles, ref SortedDictionary<string, string> updateHash)
@@ -80,7 +80,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         Part part = null;
         Window wind = null;
         wind = Window.ActiveWindow;
-        part = wind.Scene as Part;
+        part = wind?.Scene as Part;
         if (null == part)
         {
             return false;
@@ -108,7 +108,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
     /// </summary>
     public bool DoWriteMetadata(string filePath)
     {
-        Part part = Window.ActiveWindow.Scene as Part;
+        Part part = Window.ActiveWindow?.Scene as Part;
         if (null == part)
         {
             return false;
