@@ -32,8 +32,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
     /// </summary>
     public override Object InitializeLifetimeService()
     {
-        System.Runtime.Remoting.Lifetime.ILease lease = null;
-        lease = base.InitializeLifetimeService() as System.Runtime.Remoting.Lifetime.ILease;
+        System.Runtime.Remoting.Lifetime.ILease lease = base.InitializeLifetimeService() as System.Runtime.Remoting.Lifetime.ILease;
         // Lease settings can only be changed while the lease is still in its initial state.
         if (lease.CurrentState == System.Runtime.Remoting.Lifetime.LeaseState.Initial)
         {
@@ -44,8 +43,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
 
     public bool IsAlive()
     {
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 
     /// <summary>
@@ -59,16 +57,14 @@ internal class CSpaceClaimHelper : MarshalByRefObject
             Global.SCSession.Stop();
         }
         Global.SCSession = null;
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 
     public bool OpenDocument(string path)
     {
         COpenDocument task = new COpenDocument(path);
         task.Execute();
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 
     /// <summary>
@@ -77,10 +73,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
     /// </summary>
     public bool ExportDocument(string exportPath, string units, SortedDictionary<string, string> options, ref LinkedList<KeyValuePair<string, string>> exportedFiles, ref SortedDictionary<string, string> updateHash)
     {
-        Part part = null;
-        Window wind = null;
-        wind = Window.ActiveWindow;
-        part = wind?.Scene as Part;
+        Part part = Window.ActiveWindow?.Scene as Part;
         if (null == part)
         {
             return false;
@@ -95,11 +88,9 @@ internal class CSpaceClaimHelper : MarshalByRefObject
 
     public bool SetParams(LinkedList<CSCParam> @params)
     {
-		Window wind = Window.ActiveWindow;
-        CSetParams task = new CSetParams(wind, @params);
+        CSetParams task = new CSetParams(Window.ActiveWindow, @params);
         task.Execute();
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 
     /// <summary>
@@ -117,8 +108,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         int index = 0;
         WritePartMetadata(part, Matrix.Identity, ref index, lines);
         File.WriteAllLines(filePath, lines);
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 
     private void WritePartMetadata(IPart ipart, Matrix placement, ref int index, List<string> lines)
@@ -142,8 +132,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
 
     public double GetLengthConversion()
     {
-        double retValue = Window.ActiveWindow.LengthConversion;
-        return retValue;
+        return Window.ActiveWindow.LengthConversion;
     }
 
     /// <summary>
@@ -165,11 +154,10 @@ internal class CSpaceClaimHelper : MarshalByRefObject
     /// </summary>
     public static bool AreAnySessionsRunning()
     {
-        ICollection<Session> sessions = null;
         bool retValue = false;
         try
         {
-            sessions = Session.GetSessions();
+            ICollection<Session> sessions = Session.GetSessions();
             if ((null != sessions) && (sessions.Count > 0))
             {
                 retValue = true;
@@ -214,7 +202,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         {
             // With ShutdownSC set, only the session is stopped and the domain is left loaded;
             // otherwise the whole domain is unloaded.
-            if ((Global.ShutdownSC == true) && (null != Global.SCHelper))
+            if (Global.ShutdownSC && (null != Global.SCHelper))
             {
                 Global.SCHelper.ShutdownServer();
             }
@@ -232,8 +220,7 @@ internal class CSpaceClaimHelper : MarshalByRefObject
         Global.SCHelper = null;
         Global.ShutdownSC = false;
         Global.SCDomain = null;
-        bool retValue = true;
-        return retValue;
+        return true;
     }
 }
 
