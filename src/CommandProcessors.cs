@@ -22,8 +22,7 @@ internal abstract class CExecuteTask
     public bool Execute()
     {
         Command.ExecuteTask(m_commandText, new SpaceClaim.Api.V8.Task(Action));
-        bool result = Status();
-        return result;
+        return Status();
     }
 
     protected abstract void Action();
@@ -46,9 +45,7 @@ class COpenDocument : CExecuteTask
 
     protected override void Action()
     {
-        ImportOptions options = null;
-        options = SpaceClaim.Api.V8.ImportOptions.Create();
-        Document.Open(m_path, options);
+        Document.Open(m_path, ImportOptions.Create());
     }
 }
 
