@@ -15,7 +15,7 @@ internal class CUDMInstanceData
     /// <summary>
     /// Sorted by key, so enumerating update states always yields names in ordinal string order.
     /// </summary>
-    public System.Collections.Generic.SortedDictionary<string, string> m_updateStates;
+    public SortedDictionary<string, string> m_updateStates;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 48)]

@@ -28,7 +28,6 @@ class CWriteMetadata : CExecuteTask {
     /// </summary>
     [ return : MarshalAs(UnmanagedType.U1) ]
     public Boolean GetRetVal() {
-        Boolean b = m_retVal;
-        return b;
+        return m_retVal;
     }
 };
